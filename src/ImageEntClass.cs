@@ -89,5 +89,9 @@ namespace CADViewLib {
         [System.Runtime.InteropServices.DispId(501)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void FindPicture([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Converter AConverter);
+        
+        public virtual extern event IEllipseEvents_OnDrawEventHandler OnDraw;
+        
+        public virtual extern event IEllipseEvents_OnBoxPointProcEventHandler OnBoxPointProc;
     }
 }

@@ -141,5 +141,9 @@ namespace CADViewLib {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName()]
         public virtual extern Attrib get_Attribs([System.Runtime.InteropServices.InAttribute()] int Index);
+        
+        public virtual extern event IEntityEvents_OnDrawEventHandler OnDraw;
+        
+        public virtual extern event IEntityEvents_OnBoxPointProcEventHandler OnBoxPointProc;
     }
 }
