@@ -31,7 +31,7 @@ namespace CADViewLib.Example {
 
             var insert = new InsertClass();
             var image = new ImageEntClass();
-            Console.WriteLine("1. names: {0}, {1}", insert.EntName(), image.EntName());
+            Console.WriteLine("names: {0}, {1}", insert.EntName(), image.EntName());
             Attrib tag = insert.Attrib("TAG", new Point { X = 1, Y = 2, Z = 3 });
             // An entity goes in as Entity: the cast asks the object for that interface.
             var tagEntity = (Entity)tag;
@@ -54,36 +54,35 @@ namespace CADViewLib.Example {
             var insertEvents = Component.EventProvider<IEntityEvents_Event>(insert);
             insertEvents.OnDraw += () => Console.WriteLine("  insert: OnDraw");
             insertEvents.OnBoxPointProc += (x, y, z) => Console.WriteLine("  insert: OnBoxPointProc({0}, {1}, {2})", x, y, z);
-            Console.WriteLine("7. insert GetBoxPoints(true):");
+            Console.WriteLine("insert GetBoxPoints(true):");
             Console.WriteLine("   = {0}", insert.GetBoxPoints(true));
-            Console.WriteLine("7. insert Iterate:");
+            Console.WriteLine("insert Iterate:");
             insert.Iterate(drawing);
 
-            Console.WriteLine("3. attribs: {0}, {1}", insert.get_Attribs(0).EntName(), insert.get_Attribs(1).EntName());
+            Console.WriteLine("attribs: {0}, {1}", insert.get_Attribs(0).EntName(), insert.get_Attribs(1).EntName());
 
             IText text = tag;
             IVertex vertex = (IVertex)insert;
             IStyle style = insert.RealLayer();
-            Console.WriteLine("2. IText {0}, IVertex {1} holding the tag at {2}, IStyle {3}", text.EntName(), vertex.EntName(), vertex.IndexOfEntity(tagEntity), style.EntName());
+            Console.WriteLine("IText {0}, IVertex {1} holding the tag at {2}, IStyle {3}", text.EntName(), vertex.EntName(), vertex.IndexOfEntity(tagEntity), style.EntName());
             vertex.FreeEntity();
             Console.WriteLine("   after FreeEntity: index of tag {0}, box {1}", vertex.IndexOfEntity(tagEntity), vertex.GetBoxPoints(false));
             vertex.CreateEntity();
             Console.WriteLine("   after CreateEntity: thickness {0}", vertex.GetThickness());
 
-
-            Console.WriteLine("4. FindBlock Door: {0}, Window: {1}", insert.FindBlock(drawing, "Door").EntName(), insert.FindBlock(drawing, "Window") == null ? "none" : "found");
+            Console.WriteLine("FindBlock Door: {0}, Window: {1}", insert.FindBlock(drawing, "Door").EntName(), insert.FindBlock(drawing, "Window") == null ? "none" : "found");
 
             insert.SetMatrix(new double[] { 2, 0, 0, 0, 0, 2, 0, 0, 0, 0, 2, 0, 5, 6, 7, 1 });
             object matrix = null;
             insert.GetMatrix(ref matrix);
-            Console.WriteLine("5. matrix: {0}", string.Join(" ", (double[])matrix));
+            Console.WriteLine("matrix: {0}", string.Join(" ", (double[])matrix));
 
-            Console.WriteLine("6. RealColor(0x0000FF): 0x{0:X8}, by layer: 0x{1:X8}, layer {2}", insert.RealColor(0xFF), insert.RealColor(0xFFFFFFFF), insert.RealLayer().EntName());
+            Console.WriteLine("RealColor(0x0000FF): 0x{0:X8}, by layer: 0x{1:X8}, layer {2}", insert.RealColor(0xFF), insert.RealColor(0xFFFFFFFF), insert.RealLayer().EntName());
 
             var imageEvents = Component.EventProvider<IEllipseEvents_Event>(image);
             imageEvents.OnBoxPointProc += (x, y, z) => Console.WriteLine("  image: OnBoxPointProc({0}, {1}, {2})", x, y, z);
             image.FindPicture(drawing);
-            Console.WriteLine("8. image GetBoxPoints(false) after FindPicture:");
+            Console.WriteLine("image GetBoxPoints(false) after FindPicture:");
             Console.WriteLine("   = {0}", image.GetBoxPoints(false));
 
             text.DoNewText("TAG2");
@@ -91,9 +90,9 @@ namespace CADViewLib.Example {
             text.GetBase(10, 4, ref basePoint, ref start);
             object shx = null;
             text.GetSHXMatrix(ref shx);
-            Console.WriteLine("9. text {0}, base ({1}, {2}, {3}), start ({4}, {5}, {6}), SHX matrix {7}", text.EntName(), basePoint.X, basePoint.Y, basePoint.Z, start.X, start.Y, start.Z, string.Join(" ", (double[])shx));
+            Console.WriteLine("text {0}, base ({1}, {2}, {3}), start ({4}, {5}, {6}), SHX matrix {7}", text.EntName(), basePoint.X, basePoint.Y, basePoint.Z, start.X, start.Y, start.Z, string.Join(" ", (double[])shx));
 
-            Console.WriteLine("10. own sinks:");
+            Console.WriteLine("own sinks:");
             Advise(tag, typeof(ITextEvents), new Sink { Name = "ITextEvents" });
             Advise(insert, typeof(IVertexEvents), new Sink { Name = "IVertexEvents" });
             text.GetBoxPoints(false);
@@ -102,9 +101,9 @@ namespace CADViewLib.Example {
             IToolBox toolBox = drawing;
             toolBox.Dock();
             toolBox.ItemClick((TxToolButton)3);
-            Console.WriteLine("11. toolbox docked: {0}, clicked: {1}", drawing.Docked, (int)drawing.LastClicked);
+            Console.WriteLine("toolbox docked: {0}, clicked: {1}", drawing.Docked, (int)drawing.LastClicked);
             toolBox.UnDock();
-            Console.WriteLine("    after UnDock docked: {0}", drawing.Docked);
+            Console.WriteLine("   after UnDock docked: {0}", drawing.Docked);
         }
 
         public static void Advise(object source, Type events, object sink) {
